@@ -1,0 +1,8 @@
+namespace DiversityWorkbench.eu.eu_nomen.www {
+    using System.Web.Services;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]
+    public delegate void getGUIDCompletedEventHandler(object sender, getGUIDCompletedEventArgs e);
+}
