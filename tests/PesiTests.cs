@@ -32,7 +32,7 @@ public class PesiTests
         Assert.Equal("(W. Wood, 1802)", pesi.getPESIRecordByGUID(AbraAlba).authority);
     }
 
-    [Fact]
+    [Fact(Timeout = 10000)]
     public async Task AsynchronousCallsRaiseTheirEvents()
     {
         var guid = new TaskCompletionSource<getGUIDCompletedEventArgs>();
@@ -58,7 +58,7 @@ public class PesiTests
         Assert.Equal(new object[] { 1, 2, 3, 4 }, new[] { g.UserState, n.UserState, r.UserState, rs.UserState });
     }
 
-    [Fact]
+    [Fact(Timeout = 10000)]
     public async Task EmptyNameGetsAFault()
     {
         Assert.Throws<SoapException>(() => pesi.getGUID(""));
