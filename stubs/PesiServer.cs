@@ -1,5 +1,4 @@
 // Stand-in for the PESI SOAP service: an HttpListener answering the four operations rpc/encoded from four records.
-using System;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
