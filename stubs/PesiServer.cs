@@ -35,22 +35,22 @@ namespace Stubs
         {
             var call = XDocument.Load(context.Request.InputStream).Descendants(XName.Get("Body", Soap)).Elements().First();
             var args = call.Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
-            var name = args.Values.First();
+            var parameter = args.Values.First();
             var like = args.TryGetValue("like", out var l) && XmlConvert.ToBoolean(l);
             var op = call.Name.LocalName;
             object result =
-                op == "getGUID" ? Records.FirstOrDefault(r => r.scientificname == name)?.GUID :
-                op == "getPESINameByGUID" ? Records.FirstOrDefault(r => r.GUID == name)?.scientificname :
-                op == "getPESIRecordByGUID" ? Records.FirstOrDefault(r => r.GUID == name) :
-                (object)Records.Where(r => r.scientificname == name || like && r.scientificname.StartsWith(name)).ToArray();
+                op == "getGUID" ? Records.FirstOrDefault(r => r.scientificname == parameter)?.GUID :
+                op == "getPESINameByGUID" ? Records.FirstOrDefault(r => r.GUID == parameter)?.scientificname :
+                op == "getPESIRecordByGUID" ? Records.FirstOrDefault(r => r.GUID == parameter) :
+                (object)Records.Where(r => r.scientificname == parameter || like && r.scientificname.StartsWith(parameter)).ToArray();
             var type = op == "getPESIRecordByGUID" ? typeof(PESIRecord) : op == "getPESIRecords" ? typeof(PESIRecord[]) : typeof(string);
             context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.StatusCode = name == "" ? 500 : 200;
+            context.Response.StatusCode = parameter == "" ? 500 : 200;
             using (var writer = XmlWriter.Create(context.Response.OutputStream))
             {
                 writer.WriteStartElement("soap", "Envelope", Soap);
                 writer.WriteStartElement("Body", Soap);
-                if (name == "")
+                if (parameter == "")
                     writer.WriteRaw("<soap:Fault><faultcode>soap:Client</faultcode><faultstring>empty parameter</faultstring><detail/></soap:Fault>");
                 else
                 {
